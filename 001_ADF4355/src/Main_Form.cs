@@ -40,6 +40,29 @@ namespace ADF4355
         string pluginStatus = "";
         string version = "1.4.4";
         string version_date = "April2018";
+
+        decimal REFin, PFDFreq, RFout, PrescalerInputFrequency, N, INT, FRAC1, FRAC2, MOD2, residue, actualVCOoutput;
+        float icpIndex;
+        decimal timeperVCOBandCalStep, timeforVCOBandCalDecision, ALCtimeperCalStep, ALCtime, TotalCalTime, synth_timeout;
+        bool usesPeriodDecimal, calculationsDisplayed, experimentalShown, messageShownToUser;
+        bool protocol = true; //true = SDP board (selected at start-up), false = USB adapter board
+        bool SweepActive, HopActive, BleedSweepActive, PhaseSweepActive, GPIBforSweep, ADF4155powerdownFlag, XferSuccess;
+
+        USBDeviceList usbDevices;
+        USBDevice connectedDevice;
+        byte[] buffer = new byte[5];
+        int buffer_length;
+
+        sdpApi1.SdpBase sdp, sdpR;
+        sdpApi1.SpiSession session;
+        sdpApi1.GpioSession g_session;
+        sdpApi1.I2cSession isession;
+
+        ResourceManagerClass rm;
+        IMessage vsession;
+
+        IPlugin BypassPlugin;
+        SaveFileDialog defaultsFile = new SaveFileDialog(); //start-up values of the controls, for Reset to default values
         //
         //END DECLARE FORM-LEVEL VARIABLES
         //*************************************************************
@@ -64,10 +87,17 @@ namespace ADF4355
 
             this.FormClosing += new FormClosingEventHandler(exitEventHandler);
 
+            defaultsFile.FileName = System.IO.Path.GetTempFileName();
+            SaveControls_Checkboxes(this, ref defaultsFile);
+            SaveControls_EverythingElse(this, ref defaultsFile);
+
 
         }
         #endregion
 
-
+        public void log(string message)
+        {
+            EventLog.AppendText("\r\n" + message);
+        }
     }
 }
