@@ -25,7 +25,8 @@ namespace ADF4355
             PartInUseLabel.Text = part.Text;
             PartInUseLabel2.Text = part.Text;
 
-            // Register groups every part builds
+            // The frequency panel and the register groups every part builds
+            HSSDDivisionPanel.Visible = true;
             Register0Group.Visible = true;
             Register7Group.Visible = true;
             Register12Group.Visible = true;
