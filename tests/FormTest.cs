@@ -63,7 +63,7 @@ namespace ADF4355.Tests
         protected SpiSession ConnectSdp()
         {
             Get<RadioButton>("SDPSelector").Checked = true;
-            Click("ConnectDeviceButton");
+            Call("ConnectDeviceButton_Click", null, System.EventArgs.Empty);
             return Get<SpiSession>("session");
         }
     }

@@ -255,9 +255,8 @@ namespace ADF4355
 
         private void resetToDefaultValuesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            LoadControls(this, File.ReadAllLines(defaultsFile.FileName));
-            PartInUseLabel.Text = "None";
-            PartInUseLabel2.Text = "None";
+            // The part and the connection chosen on the Select Device and Connection tab stay.
+            LoadControls(this, Array.FindAll(File.ReadAllLines(defaultsFile.FileName), line => GetControlByName(line.Split('.', ' ', ':')[2], DeviceSelectionTab) == null));
             BuildRegisters();
             log("Reset to default values.");
         }

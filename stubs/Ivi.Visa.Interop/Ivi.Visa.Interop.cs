@@ -2,7 +2,7 @@
 // package registry serves. It holds only the members the program calls. Open returns a stand-in
 // spectrum analyzer for any GPIB0::N::INSTR address: it answers *IDN?, remembers the centre
 // frequency it is set to, answers marker X with that centre in Hz and marker Y with a level in
-// dBm, and accepts every other command.
+// dBm, each reply ending in a line feed, and accepts every other command.
 using System;
 
 namespace Ivi.Visa.Interop
@@ -42,13 +42,13 @@ namespace Ivi.Visa.Interop
                 string command = part.Trim().ToUpperInvariant();
                 string[] words = command.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 if (command == "*IDN?")
-                    reply = "Stand-in spectrum analyzer (no instrument) at " + address;
+                    reply = "Stand-in spectrum analyzer (no instrument) at " + address + "\n";
                 else if (words.Length >= 2 && (words[0] == ":FREQ:CENT" || words[0] == ":SENS:SP1:FREQ:CENT"))
                     centreHz = double.Parse(words[1]) * (words.Length > 2 && words[2] == "MHZ" ? 1e6 : 1);
                 else if (command.EndsWith("X?"))
-                    reply = centreHz.ToString();
+                    reply = centreHz + "\n";
                 else if (command.EndsWith("Y?"))
-                    reply = levelDbm.ToString();
+                    reply = levelDbm + "\n";
             }
         }
 

@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NUnit.Framework;
+using sdpApi1;
+
+namespace ADF4355.Tests
+{
+    public class SweepTests : FormTest
+    {
+        void SetSweep(string start, string stop, string spacing)
+        {
+            Get<TextBox>("SweepStartBox").Text = start;
+            Get<TextBox>("SweepStopBox").Text = stop;
+            Get<TextBox>("SweepSpacingBox").Text = spacing;
+            Get<TextBox>("SweepDelayBox").Text = "0";
+        }
+
+        [Test]
+        public void ASweepOfThreeStepsSendsThreeSetsEndingAtTheStopFrequency()
+        {
+            ChoosePart("ADF4355");
+            SpiSession spi = ConnectSdp();
+            SetSweep("4020", "4000", "10");
+            Call("SweepStartButton_Click", null, EventArgs.Empty);
+
+            Assert.AreEqual(3 * 13, spi.Written.Count);
+            CollectionAssert.AreEqual(Registers().Take(13).Reverse(), spi.Written.Skip(26));
+            Assert.AreEqual(4000, Get<NumericUpDown>("VCOFreqBox").Value);
+            Assert.AreEqual("4000.000", Text("SweepCurrent"));
+            Assert.AreEqual("100%", Text("SweepPercentage"));
+        }
+
+        [Test]
+        public void AHopAlternatesBetweenTheTwoFrequenciesUntilStopped()
+        {
+            ChoosePart("ADF4355");
+            SpiSession spi = ConnectSdp();
+            Get<TextBox>("HopFABox").Text = "4000";
+            Get<TextBox>("HopFBBox").Text = "4100";
+            Get<TextBox>("HopDelayBox").Text = "0";
+            Timer stop = new Timer { Interval = 300 };
+            stop.Tick += (sender, e) => Call("HopStopButton_Click", null, EventArgs.Empty);
+            stop.Start();
+            Call("HopStartButton_Click", null, EventArgs.Empty);
+            stop.Dispose();
+
+            uint[] R0 = spi.Written.Where(w => (w & 0xF) == 0).ToArray(); // INT 130 at 4000 MHz, 133 at 4100 MHz
+            Assert.Greater(R0.Length, 2);
+            for (int i = 0; i < R0.Length; i++)
+                Assert.AreEqual(i % 2 == 0 ? 0x820u : 0x850u, R0[i]);
+        }
+
+        [Test]
+        public void ASweepWithTheInstrumentLogsCarrierAndOffsetsToTheResultsFile()
+        {
+            ChoosePart("ADF4355");
+            ConnectSdp();
+            Call("ConnectGPIBButton_Click", null, EventArgs.Empty);
+            StringAssert.StartsWith("Stand-in spectrum analyzer", Text("GPIBIDNBox"));
+            string results = Path.GetTempFileName();
+            Dialogs.Answer(results, () => Call("ResultsFileButton_Click", null, EventArgs.Empty));
+            Get<RadioButton>("RSButtonBox").Checked = false;
+            Get<RadioButton>("KeysightButton").Checked = true;
+            Get<CheckBox>("SweepPowerOffsetACheckBox").Checked = true;
+            SetSweep("4000", "4010", "10");
+            Call("SweepStartButton_Click", null, EventArgs.Empty);
+
+            string[] lines = File.ReadAllLines(results);
+            Assert.AreEqual(3, lines.Length);
+            StringAssert.StartsWith("Carrier Frequency (MHz),Carrier Power (dBm),", lines[0]);
+            Assert.AreEqual("4000,-10,0,", lines[1]);
+            Assert.AreEqual("4010,-10,0,", lines[2]);
+        }
+
+        [Test]
+        public void TheReferenceCalibrationFollowsTheNAndRSettings()
+        {
+            ChoosePart("ADF4355");
+            Get<NumericUpDown>("VCOFreqBox").Value = 4000; // N = 130.208333, R = 4
+            Get<NumericUpDown>("ActualRFoutBox").Value = 4000.004m;
+            Call("CalculateActualREFinButton_Click", null, EventArgs.Empty);
+            Assert.AreEqual(122.880123m, Get<NumericUpDown>("ActualREFinWriteBox").Value);
+        }
+
+        [Test]
+        public void TheEepromGivesBackTheReferenceWrittenThere()
+        {
+            ConnectSdp();
+            Get<NumericUpDown>("ActualREFinWriteBox").Value = 122.880123m;
+            Dialogs.Answer("", () => Call("WriteOffsetButton_Click", null, EventArgs.Empty));
+            Call("ReadOffsetButton_Click", null, EventArgs.Empty);
+            Assert.AreEqual(122.880123m, Get<NumericUpDown>("ActualREFinReadBox").Value);
+            Call("UpdateRefButton_Click", null, EventArgs.Empty);
+            Assert.AreEqual(122.880123m, Get<NumericUpDown>("RefFreqBox").Value);
+        }
+    }
+}
