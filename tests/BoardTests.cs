@@ -55,6 +55,18 @@ namespace ADF4355.Tests
         }
 
         [Test]
+        public void TheFrequencyUpdateSequenceHoldsTheCountersInResetUntilR0()
+        {
+            ChoosePart("ADF4355");
+            SpiSession spi = ConnectSdp();
+            Click("WriteFrequencyUpdateSequenceButton");
+            CollectionAssert.AreEqual(new uint[] { 10, 6, 4, 2, 1, 0, 4, 0 }, spi.Written.Select(w => w & 0xF));
+            Assert.AreEqual(1u, (spi.Written[2] >> 4) & 1); // counter reset on, then off
+            Assert.AreEqual(0u, (spi.Written[6] >> 4) & 1);
+            Assert.AreEqual(1u << 21, spi.Written.Last() & (1u << 21)); // autocalibration on the last R0
+        }
+
+        [Test]
         public void DirectAndCustomWritesSendOnlyValidHexWords()
         {
             ChoosePart("ADF4355");

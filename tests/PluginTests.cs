@@ -55,6 +55,17 @@ namespace ADF4355.Tests
         }
 
         [Test]
+        public void ACalibrationSweepAddsARowForEachStep()
+        {
+            ChoosePart("ADF4355");
+            ConnectSdp();
+            NumericUpDown steps = (NumericUpDown)Plugin().GetType().GetField("CalibrationSweepStepsBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Plugin());
+            steps.Value = 2;
+            Press("RunCalibrationSweepButton"); // from 4000 MHz in 1000 kHz steps
+            CollectionAssert.AreEqual(new[] { "4000", "4001", "4002" }, Rows().Select(r => r[0]));
+        }
+
+        [Test]
         public void WriteSelectedFrequencyWritesTheRowThroughTheRegisters()
         {
             ChoosePart("ADF4355");

@@ -95,5 +95,38 @@ namespace ADF4355.Tests
             Call("UpdateRefButton_Click", null, EventArgs.Empty);
             Assert.AreEqual(122.880123m, Get<NumericUpDown>("RefFreqBox").Value);
         }
+
+        [Test]
+        public void AdcSamplingShowsThePowerUntilContinueIsUnticked()
+        {
+            ConnectSdp(); // configNormal drives the main board's connector
+            Call("ConnectAD7091RButton_Click", null, EventArgs.Empty);
+            Assert.AreEqual("Connected.", Text("AD7091RConnectedLabel"));
+            Timer untick = new Timer { Interval = 300 };
+            untick.Tick += (sender, e) => Get<CheckBox>("ContinueSamplingCheckBox").Checked = false;
+            untick.Start();
+            Call("AD7091RSampleButton_Click", null, EventArgs.Empty);
+            untick.Dispose();
+            Assert.AreEqual("13.01", Text("AD7091RMeasuredPowerBox")); // a reading of 3762 is 1 V across 50 ohms
+        }
+
+        [Test]
+        public void ThePhaseSweepStepsThePhaseWritingR3AndR0UntilStopped()
+        {
+            ChoosePart("ADF4355_2U4");
+            SpiSession spi = ConnectSdp();
+            Timer stop = new Timer { Interval = 1500 };
+            stop.Tick += (sender, e) => Call("ADF4355_2_PhaseSweepButton_Click", null, EventArgs.Empty);
+            stop.Start();
+            Call("ADF4355_2_PhaseSweepButton_Click", null, EventArgs.Empty);
+            stop.Dispose();
+
+            Assert.AreEqual("Sweep", Text("ADF4355_2_PhaseSweepButton"));
+            uint[] R3 = spi.Written.Where(w => (w & 0xF) == 3).ToArray();
+            Assert.Greater(R3.Length, 1);
+            for (int i = 0; i < R3.Length; i++)
+                Assert.AreEqual((uint)i, (R3[i] >> 4) & 0xFFFFFF);
+            CollectionAssert.AreEqual(Enumerable.Repeat(new uint[] { 3, 0 }, R3.Length).SelectMany(x => x), spi.Written.Select(w => w & 0xF));
+        }
     }
 }

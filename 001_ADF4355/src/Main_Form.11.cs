@@ -924,6 +924,7 @@ namespace ADF4355
             // 
             // ADILogo
             // 
+            this.ADILogo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ADILogo.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ADILogo.Image = ((System.Drawing.Image)(resources.GetObject("ADILogo.Image")));
             this.ADILogo.Location = new System.Drawing.Point(950, 25);
