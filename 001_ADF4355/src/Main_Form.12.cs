@@ -26,33 +26,19 @@ namespace ADF4355
             PartInUseLabel2.Text = part.Text;
 
             // The frequency panel and the register groups every part builds
-            HSSDDivisionPanel.Visible = true;
-            Register0Group.Visible = true;
-            Register7Group.Visible = true;
-            Register12Group.Visible = true;
-            groupBox11.Visible = true;
+            HSSDDivisionPanel.Visible = Register0Group.Visible = Register7Group.Visible = Register12Group.Visible = groupBox11.Visible = true;
 
-            // R13, VCO hold (R11 DB24) and LE SEL polarity (R7 DB27): ADF4356, ADF5356, ADF4401
+            // R13, VCO hold (R11 DB24) and LE SEL polarity (R7 DB27) on the ADF4356, ADF5356 and
+            // ADF4401, which put RFoutB select where the others have the external VCO select
             bool hasR13 = PartHasR13();
-            R13Box.Visible = hasR13;
-            WriteR13Button.Visible = hasR13;
-            R130xLabel.Visible = hasR13;
-            Register11Group.Visible = hasR13;
-            LESELPolarityBox.Visible = hasR13;
-            LESELPolarityLabel.Visible = hasR13;
-            ExtVCOSelBox.Visible = !hasR13;
-            ExtVCOSelLabel.Visible = !hasR13;
+            R13Box.Visible = WriteR13Button.Visible = R130xLabel.Visible = Register11Group.Visible = LESELPolarityBox.Visible = LESELPolarityLabel.Visible = hasR13;
+            ExtVCOSelBox.Visible = ExtVCOSelLabel.Visible = !hasR13;
             ADF4401Group.Visible = ADF4401.Checked;
 
-            // ADF4355-3: band select clock mode (R5 DB24), PD synth (R7 DB11) and VTune calibration
-            // (R11) instead of the dither bits
+            // ADF4355-3: band select clock mode (R5 DB24), PD synth (R7 DB11) and VTune
+            // calibration (R11) instead of the dither bits
             bool is3 = ADF4355_3.Checked;
-            BandSelectClockModeBox.Visible = is3;
-            BandSelectModeLabel.Visible = is3;
-            PDSynthBox.Visible = is3;
-            label78.Visible = is3;
-            VCOVTuneCalBox.Visible = is3;
-            label133.Visible = is3;
+            BandSelectClockModeBox.Visible = BandSelectModeLabel.Visible = PDSynthBox.Visible = label78.Visible = VCOVTuneCalBox.Visible = label133.Visible = is3;
             DitherPanel.Visible = !is3;
 
             if (!(ADF4355_2Ux.Checked || ADF4355_2U4.Checked))
@@ -196,6 +182,8 @@ namespace ADF4355
         /// </summary>
         private void exitEventHandler(object sender, FormClosingEventArgs e)
         {
+            File.Delete(defaultsFile.FileName);
+
             try
             {
                 ((sdpApi1.Generic.CsaController)sdp).Unlock();
