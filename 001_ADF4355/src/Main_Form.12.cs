@@ -144,7 +144,6 @@ namespace ADF4355
                             LEpins |= (byte)(1 << i);
                 }
 
-                session.wordSize = 32;
                 session.slaveSelect = SpiSel.sel_a;
                 configNormal(sdp.ID1Connector, 3);
                 if (LEpins != 0)
