@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using NUnit.Framework;
 using sdpApi1;
@@ -33,6 +36,18 @@ namespace ADF4355.Tests
         }
 
         [Test]
+        public void ASweepFromAFrequencyToItselfWritesItOnce()
+        {
+            ChoosePart("ADF4355");
+            SpiSession spi = ConnectSdp();
+            SetSweep("4000", "4000", "10");
+            Call("SweepStartButton_Click", null, EventArgs.Empty);
+
+            Assert.AreEqual(13, spi.Written.Count);
+            Assert.AreEqual("100%", Text("SweepPercentage"));
+        }
+
+        [Test]
         public void AHopAlternatesBetweenTheTwoFrequenciesUntilStopped()
         {
             ChoosePart("ADF4355");
@@ -53,6 +68,27 @@ namespace ADF4355.Tests
         }
 
         [Test]
+        public void AHopWhoseStopFrequencyIsNotANumberHopsToTheDefaultItShows()
+        {
+            ChoosePart("ADF4355");
+            ConnectSdp();
+            NumericUpDown VCOFreqBox = Get<NumericUpDown>("VCOFreqBox");
+            List<decimal> programmed = new List<decimal>();
+            VCOFreqBox.ValueChanged += (sender, e) => programmed.Add(VCOFreqBox.Value);
+            Get<TextBox>("HopFABox").Text = "4000";
+            Get<TextBox>("HopFBBox").Text = "4100 MHz";
+            Get<TextBox>("HopDelayBox").Text = "0";
+            Timer stop = new Timer { Interval = 1000 };
+            stop.Tick += (sender, e) => Call("HopStopButton_Click", null, EventArgs.Empty);
+            stop.Start();
+            Dialogs.Answer("", () => Call("HopStartButton_Click", null, EventArgs.Empty));
+            stop.Dispose();
+
+            Assert.AreEqual("2000", Text("HopFBBox"));
+            CollectionAssert.AreEquivalent(new[] { 4000m, 2000m }, programmed.Distinct());
+        }
+
+        [Test]
         public void ASweepWithTheInstrumentLogsCarrierAndOffsetsToTheResultsFile()
         {
             ChoosePart("ADF4355");
@@ -70,8 +106,46 @@ namespace ADF4355.Tests
             string[] lines = File.ReadAllLines(results);
             Assert.AreEqual(3, lines.Length);
             StringAssert.StartsWith("Carrier Frequency (MHz),Carrier Power (dBm),", lines[0]);
-            Assert.AreEqual("4000,-10,0,", lines[1]);
-            Assert.AreEqual("4010,-10,0,", lines[2]);
+            Assert.AreEqual("4000,-10.25,0,", lines[1]);
+            Assert.AreEqual("4010,-10.25,0,", lines[2]);
+
+            SetSweep("4010", "4000", "10"); // downwards, with the same analyzer
+            Call("SweepStartButton_Click", null, EventArgs.Empty);
+            CollectionAssert.AreEqual(new[] { lines[0], lines[2], lines[1] }, File.ReadAllLines(results).Skip(3));
+        }
+
+        [Test]
+        public void TheInstrumentIsReadAndSetAlikeUnderACommaDecimalFormat()
+        {
+            ChoosePart("ADF4355");
+            ConnectSdp();
+            Call("ConnectGPIBButton_Click", null, EventArgs.Empty);
+            string results = Path.GetTempFileName();
+            Dialogs.Answer(results, () => Call("ResultsFileButton_Click", null, EventArgs.Empty));
+            Get<NumericUpDown>("CarrierOffsetBox").Value = 0.5m;
+            SetSweep("4000", "4010", "10");
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Call("SweepStartButton_Click", null, EventArgs.Empty);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+            Assert.AreEqual("4000,5,-10,25,", File.ReadAllLines(results)[1]); // the file is written in the regional format
+        }
+
+        [Test]
+        public void AReferenceMeasurementWithNoInstrumentKeepsTheReferenceValue()
+        {
+            ChoosePart("ADF4355");
+            Get<ComboBox>("GPIBaddressBox").SelectedIndex = 4; // address 5: no instrument there
+            NumericUpDown ActualREFinWriteBox = Get<NumericUpDown>("ActualREFinWriteBox");
+            decimal reference = ActualREFinWriteBox.Value;
+            Dialogs.Answer("", () => Call("TCMOGPIBConnectMeasureButton_Click", null, EventArgs.Empty));
+            Assert.AreEqual(reference, ActualREFinWriteBox.Value);
         }
 
         [Test]
@@ -100,8 +174,19 @@ namespace ADF4355.Tests
         public void AdcSamplingShowsThePowerUntilContinueIsUnticked()
         {
             ConnectSdp(); // configNormal drives the main board's connector
-            Call("ConnectAD7091RButton_Click", null, EventArgs.Empty);
+            TextWriter stdout = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+            try
+            {
+                Call("ConnectAD7091RButton_Click", null, EventArgs.Empty);
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+            }
             Assert.AreEqual("Connected.", Text("AD7091RConnectedLabel"));
+            Assert.AreEqual(1, Regex.Matches(printed.ToString(), "SDP board: connected").Count); // one dialog, one board
             Timer untick = new Timer { Interval = 300 };
             untick.Tick += (sender, e) => Get<CheckBox>("ContinueSamplingCheckBox").Checked = false;
             untick.Start();

@@ -367,9 +367,9 @@ namespace ADF4355
 			{
 				PrescalerWarning(true);
 			}
-			// The N range is 23 to 65635 inclusive. With prescaler index 1, N must also be at
+			// The N range is 23 to 65535 inclusive. With prescaler index 1, N must also be at
 			// least 75.
-			if (N < 23 | N > 65635)
+			if (N < 23 | N > 65535)
 			{
 				NvalueWarningIcon.Visible = true;
 			}
@@ -675,13 +675,12 @@ namespace ADF4355
 				{
 					// A WAIT line must contain only the word and an integer, for example "WAIT
 					// 100". Convert throws on anything else and stops the remaining lines.
-					// Thread.Sleep takes milliseconds, so the logged "us" and the real wait differ
-					// by a factor of 1000.
+					// Thread.Sleep takes milliseconds, so the wait in us is rounded up to whole ms.
 					int microsecondsToWait = Convert.ToInt32(line.Replace("WAIT", ""));
 					log("Waiting " + microsecondsToWait + "us");
 					// DoEvents lets the log repaint before the UI thread blocks in Sleep.
 					Application.DoEvents();
-					Thread.Sleep(microsecondsToWait);
+					Thread.Sleep((microsecondsToWait + 999) / 1000);
 				}
 				else if (line != "")
 				{

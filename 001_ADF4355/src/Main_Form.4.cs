@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
@@ -391,8 +392,9 @@ namespace ADF4355
                         
                         // Progress is the fraction of the range covered after stepping. Example:
                         // start 100, stop 200, step 10, first point gives a=110 and 10%. It is
-                        // capped at 100 because the last step can pass the stop frequency.
-                        Progress = (int)((a - st) / (b - st) * 100);
+                        // capped at 100 because the last step can pass the stop frequency. A
+                        // sweep from a frequency to itself is complete after its one point.
+                        Progress = b == st ? 100 : (int)((a - st) / (b - st) * 100);
                         Progress = Progress > 100 ? 100 : Progress;
                         SweepProgress.Value = Progress; //Advance the progress bar.
                         SweepPercentage.Text = Progress.ToString() + "%"; //Tell the user the progress as an integer percentage.
@@ -439,23 +441,24 @@ namespace ADF4355
                                 // The variable a has already been stepped, so subtracting width
                                 // gives back the frequency just programmed. CarrierOffsetBox
                                 // shifts the analyzer centre away from the VCO setting.
-                                vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + a - width).ToString() + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + a - width).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV 10 dbm");
                                 vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                // The marker reply is parsed as-is with the current culture. A
-                                // reply that is not a number throws and ends the sweep.
-                                SAMPeak = double.Parse(vsession.ReadString(1000));
+                                // The marker reply is parsed with the '.' decimal point that
+                                // instruments use. A reply that is not a number throws and ends
+                                // the sweep.
+                                SAMPeak = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":Calc:Mark:x?");
-                                SAMFreq = double.Parse(vsession.ReadString(1000));
+                                SAMFreq = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             else
                             {
-                                vsession.WriteString(":SENS:SP1:FREQ:CENT " + (((double)CarrierOffsetBox.Value + a - width) * 1000000).ToString());
+                                vsession.WriteString(":SENS:SP1:FREQ:CENT " + (((double)CarrierOffsetBox.Value + a - width) * 1000000).ToString(CultureInfo.InvariantCulture));
                                 vsession.WriteString("SENS:SP1:FREQ:SPAN 1000000");
                                 vsession.WriteString("DISP:SP1:TRAC1:Y:SCAL:RLEV 10");
                                 vsession.WriteString(":SENS:SP1:BAND:RES 25000");
@@ -470,12 +473,12 @@ namespace ADF4355
                                 // empty reply would make Substring throw.
                                 string command_outcome = vsession.ReadString(256); //ex. -0.3786540 = 11 characters unless negative, then 12. Terminated with \n. 
                                 command_outcome = command_outcome.Substring(0, command_outcome.Length - 1);
-                                SAMPeak = Double.Parse(command_outcome, System.Globalization.NumberStyles.Any);
+                                SAMPeak = Double.Parse(command_outcome, System.Globalization.NumberStyles.Any, CultureInfo.InvariantCulture);
                                 vsession.WriteString(":CALC:SP1:TRAC1:MARK1:X?");
                                 GPIBdelay(500);
                                 command_outcome = vsession.ReadString(256);
                                 command_outcome = command_outcome.Substring(0, command_outcome.Length - 1);
-                                SAMFreq = Double.Parse(command_outcome, System.Globalization.NumberStyles.Any);
+                                SAMFreq = Double.Parse(command_outcome, System.Globalization.NumberStyles.Any, CultureInfo.InvariantCulture);
                                 vsession.WriteString(":SENS:SP1:AVER:STAT 0");
                                 vsession.WriteString(":CALC:SP1:TRAC1:MARK1:STAT 0");
                             }
@@ -488,7 +491,7 @@ namespace ADF4355
                                 // The offset centre is measured from the carrier frequency the
                                 // marker found (Hz converted to MHz), not from the requested
                                 // frequency.
-                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetABox.Value).ToString() + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetABox.Value).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV -30dBm");
                                 vsession.WriteString("AVER:STAT OFF;");
@@ -498,13 +501,13 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeak = double.Parse(vsession.ReadString(1000));
+                                SAPeak = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
                             if (SweepPowerOffsetBCheckBox.Checked && RSButtonBox.Checked)
                             {
-                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetBBox.Value).ToString() + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetBBox.Value).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV -30dBm");
                                 vsession.WriteString("AVER:STAT OFF;");
@@ -514,13 +517,13 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeakB = double.Parse(vsession.ReadString(1000));
+                                SAPeakB = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
                             if (SweepPowerOffsetCCheckBox.Checked && RSButtonBox.Checked)
                             {
-                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetCBox.Value).ToString() + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetCBox.Value).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV -30dBm");
                                 vsession.WriteString("AVER:STAT OFF;");
@@ -530,7 +533,7 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeakC = double.Parse(vsession.ReadString(1000));
+                                SAPeakC = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
@@ -608,7 +611,7 @@ namespace ADF4355
                         SweepCurrent.Text = a.ToString("0.000");
                         a = a - width;
 
-                        Progress = (int)((a - st) / (b - st) * 100);
+                        Progress = b == st ? 100 : (int)((a - st) / (b - st) * 100);
                         Progress = Progress > 100 ? 100 : Progress;
                         SweepProgress.Value = Progress; //Advance the progress bar.
                         SweepPercentage.Text = Progress.ToString() + "%"; //Tell the user the progress as an integer percentage.
@@ -646,24 +649,49 @@ namespace ADF4355
                             double SAPeakB = 0;
                             double SAPeakC = 0;
 
-                            // This branch always sends R&S-style commands and takes offsets
-                            // regardless of RSButtonBox. The centre adds width back because a has
-                            // already been decreased.
-                            vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + a + width).ToString() + " MHz");
-                            vsession.WriteString(":FREQ:SPAN 1MHz");
-                            vsession.WriteString("DISP:WIND:TRAC:Y:RLEV 10 dbm");
-                            vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");
-                            GPIBdelay(2000);
-                            vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
-                            GPIBdelay(2000);
-                            SAMPeak = double.Parse(vsession.ReadString(1000));
-                            vsession.WriteString(":Calc:Mark:x?");
-                            SAMFreq = double.Parse(vsession.ReadString(1000));
-                            vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
+                            // The centre adds width back because a has already been decreased.
+                            if (RSButtonBox.Checked)
+                            {
+                                vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + a + width).ToString(CultureInfo.InvariantCulture) + " MHz");
+                                vsession.WriteString(":FREQ:SPAN 1MHz");
+                                vsession.WriteString("DISP:WIND:TRAC:Y:RLEV 10 dbm");
+                                vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");
+                                GPIBdelay(2000);
+                                vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
+                                GPIBdelay(2000);
+                                SAMPeak = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                                vsession.WriteString(":Calc:Mark:x?");
+                                SAMFreq = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                                vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
+                            }
+                            else
+                            {
+                                vsession.WriteString(":SENS:SP1:FREQ:CENT " + (((double)CarrierOffsetBox.Value + a + width) * 1000000).ToString(CultureInfo.InvariantCulture));
+                                vsession.WriteString("SENS:SP1:FREQ:SPAN 1000000");
+                                vsession.WriteString("DISP:SP1:TRAC1:Y:SCAL:RLEV 10");
+                                vsession.WriteString(":SENS:SP1:BAND:RES 25000");
+                                vsession.WriteString(":SENS:SP1:AVER:STAT 1");
+                                vsession.WriteString(":CALC:SP1:TRAC1:MARK1:STAT 1");
+                                GPIBdelay(3500);
+                                vsession.WriteString(":CALC:SP1:TRAC1:MARK1:SEAR:EXEC:MAX");
+                                GPIBdelay(500);
+                                vsession.WriteString(":CALC:SP1:TRAC1:MARK1:Y?");
+                                GPIBdelay(500);
+                                string command_outcome = vsession.ReadString(256);
+                                command_outcome = command_outcome.Substring(0, command_outcome.Length - 1);
+                                SAMPeak = Double.Parse(command_outcome, System.Globalization.NumberStyles.Any, CultureInfo.InvariantCulture);
+                                vsession.WriteString(":CALC:SP1:TRAC1:MARK1:X?");
+                                GPIBdelay(500);
+                                command_outcome = vsession.ReadString(256);
+                                command_outcome = command_outcome.Substring(0, command_outcome.Length - 1);
+                                SAMFreq = Double.Parse(command_outcome, System.Globalization.NumberStyles.Any, CultureInfo.InvariantCulture);
+                                vsession.WriteString(":SENS:SP1:AVER:STAT 0");
+                                vsession.WriteString(":CALC:SP1:TRAC1:MARK1:STAT 0");
+                            }
 
-                            if (SweepPowerOffsetACheckBox.Checked)
+                            if (SweepPowerOffsetACheckBox.Checked && RSButtonBox.Checked)
                             {
-                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetABox.Value).ToString() + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetABox.Value).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV -30dBm");
                                 vsession.WriteString("AVER:STAT OFF;");
@@ -673,13 +701,13 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeak = double.Parse(vsession.ReadString(1000));
+                                SAPeak = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
-                            if (SweepPowerOffsetBCheckBox.Checked)
+                            if (SweepPowerOffsetBCheckBox.Checked && RSButtonBox.Checked)
                             {
-                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetBBox.Value).ToString() + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetBBox.Value).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV -30dBm");
                                 vsession.WriteString("AVER:STAT OFF;");
@@ -689,13 +717,13 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeakB = double.Parse(vsession.ReadString(1000));
+                                SAPeakB = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
-                            if (SweepPowerOffsetCCheckBox.Checked)
+                            if (SweepPowerOffsetCCheckBox.Checked && RSButtonBox.Checked)
                             {
-                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetCBox.Value).ToString() + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((SAMFreq / 1000000) + (double)SweepPowerOffsetCBox.Value).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV -30dBm");
                                 vsession.WriteString("AVER:STAT OFF;");
@@ -705,7 +733,7 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeakC = double.Parse(vsession.ReadString(1000));
+                                SAPeakC = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
@@ -789,14 +817,13 @@ namespace ADF4355
             //Get the start frequency.
             try
             {
-                // If parsing fails, HopLow stays 0 and the next check raises it to 1. The box text
-                // shows the default, but the value used is 1.
                 HopLow = double.Parse(HopFABox.Text);
             }
             catch
             {
                 MessageBox.Show("Invalid Start Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 HopFABox.Text = "1000".ToString();
+                HopLow = 1000;
             }
             //Make sure the start frequency is above the minimum.
             if (HopLow < 1)
@@ -814,6 +841,7 @@ namespace ADF4355
             {
                 MessageBox.Show("Invalid Stop Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 HopFBBox.Text = "2000".ToString();
+                HopHigh = 2000;
             }
 
             //Make sure the stop frequency is below the maximum.
@@ -832,6 +860,7 @@ namespace ADF4355
             {
                 MessageBox.Show("Invalid Delay input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 HopDelayBox.Text = "500".ToString();
+                HopDelay = 500;
             }
 
             HopFreq = HopLow; //Set initial state of flip-flop.

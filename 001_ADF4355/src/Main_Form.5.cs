@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.IO;
 using System.Threading;
@@ -310,7 +311,11 @@ namespace ADF4355
             savefile2.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
             savefile2.Title = "Save a results file";
             savefile2.FileName = "ADF4355_Sweep.txt";
-            savefile2.ShowDialog();
+            if (savefile2.ShowDialog() != DialogResult.OK)
+            {
+                savefile2.Dispose();
+                return;
+            }
 
             resultsFile = savefile2.FileName;
             savefile2.Dispose();
@@ -332,80 +337,86 @@ namespace ADF4355
             BleedCurrentBox.Value = BleedSweepValueBox.Value;
 
             StreamWriter sw = new StreamWriter(resultsFile, true);
-            sw.Write("BleedValue");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetABox.Text + "kHz");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetBBox.Text + "kHz");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetCBox.Text + "kHz");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetDBox.Text + "kHz");
-            sw.Write("\r\n");
-
-                log("Switching to SSA mode.");
-                vsession.WriteString("INST:SEL PNO");
-                vsession.WriteString("INST:NSEL 20");
-            
-            // The sweep runs on the UI thread. The stop button only takes effect because GPIBdelay
-            // pumps messages through DoEvents. It stops after value 255 is logged.
-            while ((BleedSweepValueBox.Value <= 255) && (BleedSweepActive))
+            try
             {
-                double result = -163.4567;
-                log("Now programming bleed value " + BleedSweepValueBox.Value.ToString() + "...");
-                sw.Write(BleedSweepValueBox.Value.ToString() + ",");
+                sw.Write("BleedValue");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetABox.Text + "kHz");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetBBox.Text + "kHz");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetCBox.Text + "kHz");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetDBox.Text + "kHz");
+                sw.Write("\r\n");
 
-                // Clicks the R6 write button so the new bleed current, copied into BleedCurrentBox
-                // through the value-changed handler, is programmed before measuring.
-                WriteR6Button.PerformClick();
-
-
-                vsession.WriteString(":INIT:CONT ON;");
-                log("Waiting 8 seconds."); GPIBdelay(8000);
-
-
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetABox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                // Parsing uses the current culture. A reply that does not parse throws out of this
-                // handler and leaves the results file open.
-                result = double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetABox.Text + " kHz: " + result.ToString() + " dBc/Hz");
-                sw.Write(result + ",");
-
-
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetBBox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                result = double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetBBox.Text + " kHz: " + result.ToString() + " dBc/Hz");
-                sw.Write(result + ",");
-
-
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetCBox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                result = double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetCBox.Text + " kHz: " + result.ToString() + " dBc/Hz");
-                sw.Write(result + ",");
-
-
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetDBox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                result = double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetDBox.Text + " kHz: " + result.ToString() + " dBc/Hz");
-                sw.Write(result + "\r\n");
-
-                if (BleedSweepValueBox.Value == 255)
+                    log("Switching to SSA mode.");
+                    vsession.WriteString("INST:SEL PNO");
+                    vsession.WriteString("INST:NSEL 20");
+            
+                // The sweep runs on the UI thread. The stop button only takes effect because GPIBdelay
+                // pumps messages through DoEvents. It stops after value 255 is logged.
+                while ((BleedSweepValueBox.Value <= 255) && (BleedSweepActive))
                 {
-                    BleedSweepActive = false;
+                    double result = -163.4567;
+                    log("Now programming bleed value " + BleedSweepValueBox.Value.ToString() + "...");
+                    sw.Write(BleedSweepValueBox.Value.ToString() + ",");
 
+                    // Clicks the R6 write button so the new bleed current, copied into BleedCurrentBox
+                    // through the value-changed handler, is programmed before measuring.
+                    WriteR6Button.PerformClick();
+
+
+                    vsession.WriteString(":INIT:CONT ON;");
+                    log("Waiting 8 seconds."); GPIBdelay(8000);
+
+
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetABox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    // Replies are read with the '.' decimal point that instruments use. A reply that
+                    // does not parse throws out of this handler, closing the results file.
+                    result = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                    log(BleedSweepOffsetABox.Text + " kHz: " + result.ToString() + " dBc/Hz");
+                    sw.Write(result + ",");
+
+
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetBBox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    result = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                    log(BleedSweepOffsetBBox.Text + " kHz: " + result.ToString() + " dBc/Hz");
+                    sw.Write(result + ",");
+
+
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetCBox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    result = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                    log(BleedSweepOffsetCBox.Text + " kHz: " + result.ToString() + " dBc/Hz");
+                    sw.Write(result + ",");
+
+
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetDBox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    result = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                    log(BleedSweepOffsetDBox.Text + " kHz: " + result.ToString() + " dBc/Hz");
+                    sw.Write(result + "\r\n");
+
+                    if (BleedSweepValueBox.Value == 255)
+                    {
+                        BleedSweepActive = false;
+
+                    }
+                    else
+                    {
+                        BleedSweepValueBox.Value++;
+                    }
                 }
-                else
-                {
-                    BleedSweepValueBox.Value++;
-                }
+                    BleedSweepValueBox.Value = 0;
+                log("Bleed sweep finished.");
             }
-                BleedSweepValueBox.Value = 0;
-            log("Bleed sweep finished.");
-            sw.Close();
+            finally
+            {
+                sw.Close();
+            }
         }
 
         private void BleedSweepStopButton_Click(object sender, EventArgs e)
@@ -429,15 +440,15 @@ namespace ADF4355
 
                     //extract out the bytes from REFin freq. (MHz, converted to Hz and written as 4 bytes)
                     double conversion_double = (double)Math.Round(ActualREFinWriteBox.Value, 6, MidpointRounding.AwayFromZero);
-                    // The value is rounded to 6 decimal places first, so after scaling it is a
-                    // whole number of Hz. Example: 122.880001 MHz becomes 122880001 Hz.
-                    conversion_double *= 1000000; // MHz -> Hz
+                    // The value is rounded to 6 decimal places first, and again to a whole number
+                    // of Hz after scaling. Example: 122.880001 MHz becomes 122880001 Hz.
+                    conversion_double = Math.Round(conversion_double * 1000000); // MHz -> Hz
                     byte[] bytes = new byte[4];
                     for (int j = 0; j < 4; j++)
                     {
                         // Splits the integer Hz value into four bytes, least significant first
-                        // (bytes[0] is bits 7..0). The cast to int truncates any fraction of a Hz
-                        // and holds values up to about 2147 MHz only.
+                        // (bytes[0] is bits 7..0). The cast to int holds values up to about 2147 MHz
+                        // only.
                         bytes[j] = (byte)((int)conversion_double >> (j * 8));
                     }
 
@@ -533,7 +544,7 @@ namespace ADF4355
                     ConnectGPIB();
 
                     log("Centering instrument to " + VCOFreqBox.Text + " MHz.");
-                    vsession.WriteString(":FREQ:CENT " + VCOFreqBox.Text + " MHz");
+                    vsession.WriteString(":FREQ:CENT " + VCOFreqBox.Value.ToString(CultureInfo.InvariantCulture) + " MHz");
                     log("Setting span to 50 MHz.");
                     vsession.WriteString(":FREQ:SPAN 50 MHz");
 
@@ -548,11 +559,11 @@ namespace ADF4355
                     vsession.WriteString(":Calc:Mark:max;:Calc:Mark:x?");
                     GPIBdelay(2000);
                     log("Reading peak frequency.");
-                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000));
+                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                     vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
 
                     log("Centering instrument to " + lock_freq_MHz.ToString() + " Hz");
-                    vsession.WriteString(":FREQ:CENT " + lock_freq_MHz.ToString() + " Hz");
+                    vsession.WriteString(":FREQ:CENT " + lock_freq_MHz.ToString(CultureInfo.InvariantCulture) + " Hz");
                     log("Setting span to 1 MHz.");
                     vsession.WriteString(":FREQ:SPAN 1 MHz");
                     vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");  // Single sweep
@@ -561,10 +572,10 @@ namespace ADF4355
                     vsession.WriteString(":Calc:Mark:max;:Calc:Mark:x?");
                     GPIBdelay(2000);
                     log("Reading peak frequency.");
-                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000));
+                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                     vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                     log("Center instrument to " + lock_freq_MHz.ToString() + " Hz");
-                    vsession.WriteString(":FREQ:CENT " + lock_freq_MHz.ToString() + " Hz");
+                    vsession.WriteString(":FREQ:CENT " + lock_freq_MHz.ToString(CultureInfo.InvariantCulture) + " Hz");
                     log("Setting span to 10 kHz.");
                     vsession.WriteString(":FREQ:SPAN 10 kHz");
                     vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");  // Single sweep
@@ -573,12 +584,13 @@ namespace ADF4355
                     vsession.WriteString(":Calc:Mark:max;:Calc:Mark:x?");
                     GPIBdelay(2000);
                     log("Reading peak frequency.");
-                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000));
+                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                     vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                 }
                 catch
                 {
                     log("Problem with GPIB.");
+                    return;
                 }
             }
             else

@@ -269,10 +269,12 @@ namespace ADF4355
             try
             {
                 // Giving sdpR an instance before the dialogs means the outer catch can still call
-                // Unlock if a dialog throws before assigning it.
+                // Unlock if a dialog throws before assigning it. The second dialog is asked only
+                // when the first gave no board.
                 sdpR = new sdpApi1.SdpBase();
                 SdpManager.connectUsrDialog(out sdpR);
-                SdpManager.connectVisualStudioDialog("606578000000000B", "", false, out sdpR);
+                if (sdpR == null)
+                    SdpManager.connectVisualStudioDialog("606578000000000B", "", false, out sdpR);
                 log("Flashing AD7091R LED.");
                 sdpR.flashLed1();
 

@@ -1,9 +1,12 @@
 // STAND-IN for the VISA I/O library for GPIB instruments (namespace Ivi.Visa.Interop), which no
 // package registry serves. It holds only the members the program calls. Open returns a stand-in
-// spectrum analyzer for any GPIB0::N::INSTR address: it answers *IDN?, remembers the centre
-// frequency it is set to, answers marker X with that centre in Hz and marker Y with a level in
-// dBm, each reply ending in a line feed, and accepts every other command.
+// spectrum analyzer at GPIB0::20::INSTR, the program's default address, and fails at any other
+// address as VISA does where no instrument answers. The analyzer answers *IDN?, remembers the
+// centre frequency it is set to, answers marker X with that centre in Hz and marker Y with a level
+// in dBm, numbers written with a '.' decimal point and each reply ending in a line feed, and
+// accepts every other command.
 using System;
+using System.Globalization;
 
 namespace Ivi.Visa.Interop
 {
@@ -19,7 +22,7 @@ namespace Ivi.Visa.Interop
     {
         public IMessage Open(string resourceName, AccessMode mode, int openTimeout, string optionString)
         {
-            if (!resourceName.StartsWith("GPIB0::") || !resourceName.EndsWith("::INSTR"))
+            if (resourceName != "GPIB0::20::INSTR")
                 throw new ArgumentException("No instrument at " + resourceName);
             return new StandInAnalyzer(resourceName);
         }
@@ -29,7 +32,7 @@ namespace Ivi.Visa.Interop
     {
         readonly string address;
         double centreHz = 1000000000;
-        double levelDbm = -10;
+        double levelDbm = -10.25;
         string reply = "";
 
         public StandInAnalyzer(string address) { this.address = address; }
@@ -44,11 +47,11 @@ namespace Ivi.Visa.Interop
                 if (command == "*IDN?")
                     reply = "Stand-in spectrum analyzer (no instrument) at " + address + "\n";
                 else if (words.Length >= 2 && (words[0] == ":FREQ:CENT" || words[0] == ":SENS:SP1:FREQ:CENT"))
-                    centreHz = double.Parse(words[1]) * (words.Length > 2 && words[2] == "MHZ" ? 1e6 : 1);
+                    centreHz = double.Parse(words[1], CultureInfo.InvariantCulture) * (words.Length > 2 && words[2] == "MHZ" ? 1e6 : 1);
                 else if (command.EndsWith("X?"))
-                    reply = centreHz + "\n";
+                    reply = centreHz.ToString(CultureInfo.InvariantCulture) + "\n";
                 else if (command.EndsWith("Y?"))
-                    reply = levelDbm + "\n";
+                    reply = levelDbm.ToString(CultureInfo.InvariantCulture) + "\n";
             }
         }
 

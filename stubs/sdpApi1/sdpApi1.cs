@@ -135,7 +135,11 @@ namespace sdpApi1
 
     public static class SdpManager
     {
-        public static void connectUsrDialog(out SdpBase sdp) { sdp = new SdpBase(); }
+        public static void connectUsrDialog(out SdpBase sdp)
+        {
+            sdp = new SdpBase();
+            Console.WriteLine("SDP board: connected (chosen by the user)");
+        }
 
         public static void connectVisualStudioDialog(string id, string text, bool force, out SdpBase sdp)
         {
