@@ -1106,11 +1106,11 @@ namespace ADF4355
             this.ADF4355_1U4.Name = "ADF4355_1U4";
             this.ADF4355_1U4.Size = new System.Drawing.Size(79, 17);
             this.ADF4355_1U4.TabIndex = 4;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeDeviceAndFrequencyLayout();
+            this.InitializeRegisterSettingsLayout();
+            this.InitializeSweepAndOtherFunctionsLayout();
+            this.InitializeTestmodesAndRegisterWordsLayout();
+            this.InitializeGPIOPanelsAndFormLayout();
         }
 
         private System.ComponentModel.IContainer components = null;

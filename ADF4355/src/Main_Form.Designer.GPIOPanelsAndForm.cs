@@ -11,7 +11,7 @@ namespace ADF4355
         /// <summary>
         /// Runs last: EndInit and ResumeLayout calls must follow every property assignment.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeGPIOPanelsAndFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.WarningTooltip.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Warning;

@@ -9,7 +9,7 @@ namespace ADF4355
         /// <summary>
         /// Sweep group (Sweep and Hop tab) and the left half of the Other Functions tab.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSweepAndOtherFunctionsLayout()
         {
             this.SweepGroupBox.Controls.Add(this.SweepStartButton);
             this.SweepGroupBox.Controls.Add(this.label42);

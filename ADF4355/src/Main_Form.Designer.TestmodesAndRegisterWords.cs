@@ -6,7 +6,7 @@ namespace ADF4355
 {
     public partial class Main_Form : Form, IHost
     {
-        private void InitializeComponentPart5()
+        private void InitializeTestmodesAndRegisterWordsLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             // 

@@ -13,7 +13,7 @@ namespace ADF4355
 {
     public partial class Main_Form : System.Windows.Forms.Form, PluginInterface.IHost
     {
-        private void InitializeComponentPart3()
+        private void InitializeRegisterSettingsLayout()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.RefFreqBox.Name = "RefFreqBox";

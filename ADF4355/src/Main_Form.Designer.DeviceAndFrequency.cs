@@ -12,7 +12,7 @@ namespace ADF4355
         /// <summary>
         /// Part radios all share ChangePart; value boxes rebuild registers on change.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeDeviceAndFrequencyLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.ADF4355_1U4.Text = "ADF4355-1";
