@@ -1,16 +1,10 @@
 using PluginInterface;
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Threading;
-using System.Diagnostics;
-using Ivi.Visa.Interop;
 
 namespace ADF4355
 {
-    using CyUSB;
     using sdpApi1.Generic;
 
     public partial class Main_Form : Form, IHost

@@ -1,9 +1,5 @@
-using System;
 using System.Windows.Forms;
 using PluginInterface;
-using System.Security.Permissions;
-using System.Threading;
-using CyUSB;
 
 namespace ADF4355
 {

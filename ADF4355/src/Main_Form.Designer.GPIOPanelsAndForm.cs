@@ -1,7 +1,4 @@
-using System;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
-using System.Security.Cryptography;
 using PluginInterface;
 
 namespace ADF4355

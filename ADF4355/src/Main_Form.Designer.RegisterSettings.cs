@@ -1,14 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO;
-using System.IO.Ports;
-using System.Threading;
-using System.Windows.Forms;
-using PluginInterface;
-using ADF4355;
-
 namespace ADF4355
 {
     public partial class Main_Form : System.Windows.Forms.Form, PluginInterface.IHost

@@ -1,14 +1,7 @@
 using System;
-using System.Drawing;
-using CyUSB;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
-using System.Resources;
 using System.IO;
-using System.Diagnostics;
-using System.Drawing.Drawing2D;
-using PluginInterface;
 
 namespace ADF4355
 {

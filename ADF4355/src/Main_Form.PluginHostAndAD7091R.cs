@@ -1,12 +1,8 @@
 using System;
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using System.ComponentModel;
-using Ivi.Visa.Interop;
 using PluginInterface;
 using sdpApi1;
-using sdpApi1.SpanningTree;
 
 namespace ADF4355
 {

@@ -4,10 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
-using System.Linq;
 using PluginInterface;
-using CyUSB;
-using Ivi.Visa.Interop;
 using sdpApi1;
 
 namespace ADF4355

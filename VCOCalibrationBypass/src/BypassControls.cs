@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
 using PluginInterface;
-using System.Drawing;
 
 
 namespace VCOCalibrationBypass

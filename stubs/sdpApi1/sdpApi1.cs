@@ -1,9 +1,9 @@
-// STAND-IN for the SDP board's API (namespace sdpApi1, with sdpApi1.Generic and
-// sdpApi1.SpanningTree), which no package registry serves. It holds only the members the
-// program calls. The connect calls of SdpManager hand out a stand-in board: each SPI word written
-// is printed (hex) and remembered and an SPI read returns the last word written (a loopback);
-// GPIO bitSet and bitClear keep the pin states and print them; the I2C session keeps the bytes
-// written at their address, like a small EEPROM; userCmdU16 returns samples at a level it keeps.
+// STAND-IN for the SDP board's API (namespace sdpApi1, with sdpApi1.Generic), which no package
+// registry serves. It holds only the members the program calls. The connect calls of SdpManager
+// hand out a stand-in board: each SPI word written is printed (hex) and remembered and an SPI
+// read returns the last word written (a loopback); GPIO bitSet and bitClear keep the pin states
+// and print them; the I2C session keeps the bytes written at their address, like a small EEPROM;
+// userCmdU16 returns samples at a level it keeps.
 using System;
 using System.Collections.Generic;
 
@@ -12,14 +12,6 @@ namespace sdpApi1.Generic
     public class CsaController
     {
         public void Unlock() { Console.WriteLine("SDP board: unlocked"); }
-    }
-}
-
-namespace sdpApi1.SpanningTree
-{
-    /// <summary>The program names this namespace in a using line; a namespace needs a type to exist.</summary>
-    public class SpanningTreeNode
-    {
     }
 }
 
