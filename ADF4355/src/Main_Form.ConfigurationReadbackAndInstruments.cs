@@ -306,18 +306,18 @@ namespace ADF4355
 
         private void ResultsFileButton_Click(object sender, EventArgs e)
         {
-            SaveFileDialog savefile2 = new SaveFileDialog();
-            savefile2.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
-            savefile2.Title = "Save a results file";
-            savefile2.FileName = "ADF4355_Sweep.txt";
-            if (savefile2.ShowDialog() != DialogResult.OK)
+            SaveFileDialog savefile = new SaveFileDialog();
+            savefile.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            savefile.Title = "Save a results file";
+            savefile.FileName = "ADF4355_Sweep.txt";
+            if (savefile.ShowDialog() != DialogResult.OK)
             {
-                savefile2.Dispose();
+                savefile.Dispose();
                 return;
             }
 
-            resultsFile = savefile2.FileName;
-            savefile2.Dispose();
+            resultsFile = savefile.FileName;
+            savefile.Dispose();
             BleedSweepStartButton.Enabled = true;
             GPIBforSweep = true;
         }
@@ -504,8 +504,8 @@ namespace ADF4355
             // The four bytes are combined little-endian, the reverse of how
             // WriteOffsetButton_Click splits them, and divided by 1e6 to turn the stored Hz back
             // into MHz. Example: bytes 0x00,0x5A,0x62,0x02 give 0x02625A00 = 40000000 Hz = 40 MHz.
-            double offsetkHz = (((bytesRead[3] << 24) + (bytesRead[2] << 16) + (bytesRead[1] << 8) + bytesRead[0]) / 1000000.0);
-            ActualREFinReadBox.Value = (decimal)offsetkHz;
+            double actual_refin_MHz = (((bytesRead[3] << 24) + (bytesRead[2] << 16) + (bytesRead[1] << 8) + bytesRead[0]) / 1000000.0);
+            ActualREFinReadBox.Value = (decimal)actual_refin_MHz;
 
         }
 
@@ -532,7 +532,7 @@ namespace ADF4355
         {
             
             
-            double lock_freq_MHz = 0;
+            double lock_freq_Hz = 0;
             double actual_refin_MHz = 0;
 
             if (!SimulateGPIBBox.Checked)
@@ -558,11 +558,11 @@ namespace ADF4355
                     vsession.WriteString(":Calc:Mark:max;:Calc:Mark:x?");
                     GPIBdelay(2000);
                     log("Reading peak frequency.");
-                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                    lock_freq_Hz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                     vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
 
-                    log("Centering instrument to " + lock_freq_MHz.ToString() + " Hz");
-                    vsession.WriteString(":FREQ:CENT " + lock_freq_MHz.ToString(CultureInfo.InvariantCulture) + " Hz");
+                    log("Centering instrument to " + lock_freq_Hz.ToString() + " Hz");
+                    vsession.WriteString(":FREQ:CENT " + lock_freq_Hz.ToString(CultureInfo.InvariantCulture) + " Hz");
                     log("Setting span to 1 MHz.");
                     vsession.WriteString(":FREQ:SPAN 1 MHz");
                     vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");  // Single sweep
@@ -571,10 +571,10 @@ namespace ADF4355
                     vsession.WriteString(":Calc:Mark:max;:Calc:Mark:x?");
                     GPIBdelay(2000);
                     log("Reading peak frequency.");
-                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                    lock_freq_Hz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                     vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
-                    log("Center instrument to " + lock_freq_MHz.ToString() + " Hz");
-                    vsession.WriteString(":FREQ:CENT " + lock_freq_MHz.ToString(CultureInfo.InvariantCulture) + " Hz");
+                    log("Center instrument to " + lock_freq_Hz.ToString() + " Hz");
+                    vsession.WriteString(":FREQ:CENT " + lock_freq_Hz.ToString(CultureInfo.InvariantCulture) + " Hz");
                     log("Setting span to 10 kHz.");
                     vsession.WriteString(":FREQ:SPAN 10 kHz");
                     vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");  // Single sweep
@@ -583,7 +583,7 @@ namespace ADF4355
                     vsession.WriteString(":Calc:Mark:max;:Calc:Mark:x?");
                     GPIBdelay(2000);
                     log("Reading peak frequency.");
-                    lock_freq_MHz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                    lock_freq_Hz = Double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                     vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                 }
                 catch
@@ -594,9 +594,7 @@ namespace ADF4355
             }
             else
             {
-                // In simulation mode this value is in Hz, like the analyzer marker reading, even
-                // though the variable name says MHz.
-                lock_freq_MHz = 1848689500; // for testing purposes
+                lock_freq_Hz = 1848689500; // for testing purposes
             }
             
             // Works back from the measured output to REFin. It undoes the output divider
@@ -604,7 +602,7 @@ namespace ADF4355
             // multiplies by R, then converts Hz to MHz. Example: 1848689500 Hz with divider index
             // 1, N=147.891, no doubler or /2, R=1 gives about 25000.9 MHz before rounding, so N
             // and R must match the settings used to lock.
-            actual_refin_MHz = lock_freq_MHz * Math.Pow(2, OutputDividerBox.SelectedIndex);
+            actual_refin_MHz = lock_freq_Hz * Math.Pow(2, OutputDividerBox.SelectedIndex);
             actual_refin_MHz /= Convert.ToDouble(NvalueLabel.Text);
             actual_refin_MHz *= RefDoublerBox.Checked ? 0.5 : 1;
             actual_refin_MHz *= RefD2Box.Checked ? 2 : 1;
@@ -794,7 +792,7 @@ namespace ADF4355
             }
         }
 
-        private void MOD2Box_KeyUp(object sender, KeyEventArgs e)
+        private void RcounterBox_KeyUp(object sender, KeyEventArgs e)
         {
 
             BuildRegisters();

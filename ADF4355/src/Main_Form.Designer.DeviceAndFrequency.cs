@@ -924,7 +924,7 @@ namespace ADF4355
             0,
             0});
             this.MOD2Box.ValueChanged += new System.EventHandler(this.CallBuildRegisters);
-            this.MOD2Box.KeyUp += new System.Windows.Forms.KeyEventHandler(this.MOD2Box_KeyUp_1);
+            this.MOD2Box.KeyUp += new System.Windows.Forms.KeyEventHandler(this.MOD2Box_KeyUp);
             // 
             // RFinformationIcon
             // 

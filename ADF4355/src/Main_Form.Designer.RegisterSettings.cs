@@ -80,7 +80,7 @@ namespace ADF4355
             0,
             0});
             this.RcounterBox.ValueChanged += new System.EventHandler(this.CallBuildRegisters);
-            this.RcounterBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.MOD2Box_KeyUp);
+            this.RcounterBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.RcounterBox_KeyUp);
             // 
             // RefDoublerBox
             // 

@@ -202,7 +202,7 @@ namespace ADF4355
 		{
 		}
 
-		private void MOD2Box_KeyUp_1(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void MOD2Box_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// Calculations run only on Enter. Any other key shows a reminder tooltip at an offset
 			// set for each field.

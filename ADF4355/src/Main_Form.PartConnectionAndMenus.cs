@@ -37,9 +37,9 @@ namespace ADF4355
 
             // ADF4355-3: band select clock mode (R5 DB24), PD synth (R7 DB11) and VTune
             // calibration (R11) instead of the dither bits
-            bool is3 = ADF4355_3.Checked;
-            BandSelectClockModeBox.Visible = BandSelectModeLabel.Visible = PDSynthBox.Visible = label78.Visible = VCOVTuneCalBox.Visible = label133.Visible = is3;
-            DitherPanel.Visible = !is3;
+            bool isADF4355_3 = ADF4355_3.Checked;
+            BandSelectClockModeBox.Visible = BandSelectModeLabel.Visible = PDSynthBox.Visible = label78.Visible = VCOVTuneCalBox.Visible = label133.Visible = isADF4355_3;
+            DitherPanel.Visible = !isADF4355_3;
 
             if (!(ADF4355_2Ux.Checked || ADF4355_2U4.Checked))
                 ADF4355_2_PhaseSweepButton.Visible = false;

@@ -429,7 +429,7 @@ namespace ADF4355
                         {
                             double SAMPeak = 0;
                             double SAMFreq = 0;
-                            double SAPeak = 0;
+                            double SAPeakA = 0;
                             double SAPeakB = 0;
                             double SAPeakC = 0;
 
@@ -498,7 +498,7 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeak = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                                SAPeakA = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
@@ -543,7 +543,7 @@ namespace ADF4355
                             LogFile.Write(",");
                             if (SweepPowerOffsetACheckBox.Checked)
                             {
-                                LogFile.Write(SAPeak);
+                                LogFile.Write(SAPeakA);
                                 LogFile.Write(",");
                             }
                             if (SweepPowerOffsetBCheckBox.Checked)
@@ -642,7 +642,7 @@ namespace ADF4355
                         {
                             double SAMPeak = 0;
                             double SAMFreq = 0;
-                            double SAPeak = 0;
+                            double SAPeakA = 0;
                             double SAPeakB = 0;
                             double SAPeakC = 0;
 
@@ -698,7 +698,7 @@ namespace ADF4355
                                 GPIBdelay(2000);
                                 vsession.WriteString(":Calc:Mark:max;:Calc:Mark:y?");
                                 GPIBdelay(2000);
-                                SAPeak = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
+                                SAPeakA = double.Parse(vsession.ReadString(1000), CultureInfo.InvariantCulture);
                                 vsession.WriteString(":INIT:CONT ON;:INIT:IMM;");
                             }
                             
@@ -741,7 +741,7 @@ namespace ADF4355
                             LogFile.Write(",");
                             if (SweepPowerOffsetACheckBox.Checked)
                             {
-                                LogFile.Write(SAPeak);
+                                LogFile.Write(SAPeakA);
                                 LogFile.Write(",");
                             }
                             if (SweepPowerOffsetBCheckBox.Checked)

@@ -322,14 +322,14 @@ namespace VCOCalibrationBypass
                 // A cancelled dialog leaves FileName empty, so no file is read.
                 if (loadDialog.FileName != "")
                 {
-                    string[] temp = File.ReadAllLines(loadDialog.FileName);
-                    for (int row = 0; row < temp.Length; row++)
+                    string[] lines = File.ReadAllLines(loadDialog.FileName);
+                    for (int row = 0; row < lines.Length; row++)
                     {
                         // Lines are skipped by prefix. The column header written by save starts
                         // with "Fund". Every other line is split on commas into one row.
-                        if ((!temp[row].StartsWith("ADF")) && (!temp[row].StartsWith("Fund")))              // Header offset
+                        if ((!lines[row].StartsWith("ADF")) && (!lines[row].StartsWith("Fund")))              // Header offset
                         {
-                            tableContent = temp[row].Split(new char[] { ',' });
+                            tableContent = lines[row].Split(new char[] { ',' });
                             // Appending data row
                             VCODataTable.Rows.Add(tableContent);
                         }
@@ -412,7 +412,7 @@ namespace VCOCalibrationBypass
             this.LoadCalibrationDataButton = new System.Windows.Forms.Button();
             this.VCODataTable = new System.Windows.Forms.DataGridView();
             this.FrequencyColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.PHASEColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CoreColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Band = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Bias = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SaveCalibrationDataButton = new System.Windows.Forms.Button();
@@ -493,7 +493,7 @@ namespace VCOCalibrationBypass
             this.VCODataTable.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.VCODataTable.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.FrequencyColumn,
-            this.PHASEColumn,
+            this.CoreColumn,
             this.Band,
             this.Bias});
             this.VCODataTable.Location = new System.Drawing.Point(549, 37);
@@ -518,13 +518,13 @@ namespace VCOCalibrationBypass
             this.FrequencyColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.FrequencyColumn.Width = 147;
             // 
-            // PHASEColumn
+            // CoreColumn
             // 
-            this.PHASEColumn.HeaderText = "Core";
-            this.PHASEColumn.Name = "PHASEColumn";
-            this.PHASEColumn.ReadOnly = true;
-            this.PHASEColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.PHASEColumn.Width = 50;
+            this.CoreColumn.HeaderText = "Core";
+            this.CoreColumn.Name = "CoreColumn";
+            this.CoreColumn.ReadOnly = true;
+            this.CoreColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.CoreColumn.Width = 50;
             // 
             // Band
             // 
@@ -848,7 +848,7 @@ namespace VCOCalibrationBypass
         private System.Windows.Forms.Button VCODataTableClearButton;
         private System.Windows.Forms.Button ReturnToNormalLockingButton;
         private System.Windows.Forms.DataGridViewTextBoxColumn FrequencyColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn PHASEColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CoreColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn Band;
         private System.Windows.Forms.DataGridViewTextBoxColumn Bias;
         private System.Windows.Forms.Label PluginVersionLabel;
