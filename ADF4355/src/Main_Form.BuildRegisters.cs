@@ -89,7 +89,7 @@ namespace ADF4355
 			}
 
 			//Core formula: PFD = RefFreq * (1 + DblBuf) / (DblBy2 + 1) / Rdiv
-			PFDFreq = (decimal)REFin * (RefDoublerBox.Checked ? 2 : 1) / ((RefD2Box.Checked ? 2 : 1)) / RcounterBox.Value;
+			PFDFreq = REFin * (RefDoublerBox.Checked ? 2 : 1) / ((RefD2Box.Checked ? 2 : 1)) / RcounterBox.Value;
 
 			// Worked example: a 122.88 MHz reference with doubler off, divide-by-2 off and R = 1
 			// gives a PFD of 122.88. A 10 MHz reference with the doubler on and R = 2 gives 10.
@@ -105,7 +105,7 @@ namespace ADF4355
 				if (AutomaticRadio.Checked == true) //Currently in Auto mode.
 				{
 
-					RFout = (decimal)VCOFreqBox.Value; //Automatic mode start by calculate better fracNInt: Input Frequency.
+					RFout = VCOFreqBox.Value; //Automatic mode start by calculate better fracNInt: Input Frequency.
 
 					// The output divider index is a power-of-two exponent: index 3 divides by 8.
 					PrescalerInputFrequency = RFout / (decimal)Math.Pow(2, OutputDividerBox.SelectedIndex); //divide by the output divider setting
@@ -121,7 +121,7 @@ namespace ADF4355
 					// FRAC1 keeps the whole number of 1/MOD1 steps. Truncation leaves a remainder
 					// smaller than one step, which becomes residue on the next line and is carried
 					// by FRAC2/MOD2.
-					FRAC1 = (uint)((N - (uint)(INT)) * MOD1); //FRAC1 is the integer value of the decimal point part of N, shifted 25 to the right.
+					FRAC1 = (uint)((N - INT) * MOD1); //FRAC1 is the integer value of the decimal point part of N, shifted 25 to the right.
 																// Formula (N-INT)*MOD1 which will give a decimal number, then rounding down to an int to achieve (~pow(2,25)*(N-INT))
 																// It's uint because no negative.
 
@@ -195,7 +195,7 @@ namespace ADF4355
 
 					// The difference is between two values in MHz, so multiplying by 1,000,000
 					// displays the frequency error in Hz.
-					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - (decimal)(VCOFreqBox.Value)) * (decimal)(1000000), 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
+					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - VCOFreqBox.Value) * 1000000, 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
 
 					NvalueLabel.Text = N.ToString("0.###############");
 					// The doubled VCO value and the RF output are derived from the typed target
@@ -211,7 +211,7 @@ namespace ADF4355
 					// Manual mode trusts the typed INT/FRAC1/FRAC2/MOD2 boxes. A MOD2 box of zero
 					// would make this division throw, so these boxes are assumed to hold nonzero
 					// values.
-					fFrac = (decimal)FRAC2Box.Value / MOD2Box.Value; //Store a decimal version of the fractional divisor
+					fFrac = FRAC2Box.Value / MOD2Box.Value; //Store a decimal version of the fractional divisor
 					fFrac = fFrac + FRAC1Box.Value;
 					fFrac = fFrac / MOD1;
 					fFrac = fFrac + INTBox.Value;
@@ -226,10 +226,10 @@ namespace ADF4355
 
 					// Copy the box values into the fields, because the register words below are
 					// built from the fields and not from the boxes.
-					MOD2 = (decimal)MOD2Box.Value;
-					FRAC1 = (decimal)FRAC1Box.Value;
-					FRAC2 = (decimal)FRAC2Box.Value;
-					INT = (decimal)INTBox.Value;
+					MOD2 = MOD2Box.Value;
+					FRAC1 = FRAC1Box.Value;
+					FRAC2 = FRAC2Box.Value;
+					INT = INTBox.Value;
 
 					/// 
 					/// Update calculated values of current setup for user
@@ -243,7 +243,7 @@ namespace ADF4355
 
 					ActualVCOoutputBox.Text = actualVCOoutput.ToString("0.#######################");
 
-					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - (decimal)(VCOFreqBox.Value)) * (decimal)(1000000), 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
+					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - VCOFreqBox.Value) * 1000000, 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
 
 					NvalueLabel.Text = N.ToString("0.###############");
 					VCOFreqx2Box.Value = 2 * VCOFreqBox.Value;
@@ -259,7 +259,7 @@ namespace ADF4355
 					// Divided feedback takes the N divider input straight from the entered
 					// frequency. For that reason there is no output-divider scaling anywhere in
 					// this branch, either in the request or in the actual-output figure.
-					RFout = (decimal)VCOFreqBox.Value; //Automatic mode start by calculate better fracNInt: Input Frequency.
+					RFout = VCOFreqBox.Value; //Automatic mode start by calculate better fracNInt: Input Frequency.
 
 					PrescalerInputFrequency = RFout;
 
@@ -267,7 +267,7 @@ namespace ADF4355
 
 					INT = (uint)N; //INT is the whole number part, will create an unsigned int from the floor of this
 
-					FRAC1 = (uint)((decimal)(N - (uint)(INT)) * MOD1); //FRAC1 is the integer value of the decimal point part of N, shifted 25 to the right.
+					FRAC1 = (uint)((N - INT) * MOD1); //FRAC1 is the integer value of the decimal point part of N, shifted 25 to the right.
 					                                                    // Formula (N-INT)*MOD1 which will give a decimal number, then rounding down to an int to achieve (~pow(2,25)*(N-INT))
 					                                                    // It's uint because not negative.
 
@@ -327,7 +327,7 @@ namespace ADF4355
 
 					ActualVCOoutputBox.Text = actualVCOoutput.ToString("0.#######################");
 
-					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - (decimal)(VCOFreqBox.Value)) * (decimal)(1000000), 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
+					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - VCOFreqBox.Value) * 1000000, 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
 
 					NvalueLabel.Text = N.ToString("0.###############");
 					VCOFreqx2Box.Value = 2 * VCOFreqBox.Value;
@@ -338,7 +338,7 @@ namespace ADF4355
 
 					decimal fFrac = 0; //Temporary variable
 
-					fFrac = (decimal)FRAC2Box.Value / MOD2Box.Value; //Store a decimal version of the fractional divisor
+					fFrac = FRAC2Box.Value / MOD2Box.Value; //Store a decimal version of the fractional divisor
 					fFrac = fFrac + FRAC1Box.Value;
 					fFrac = fFrac / MOD1;
 					fFrac = fFrac + INTBox.Value;
@@ -350,10 +350,10 @@ namespace ADF4355
 					fVcoFreq = N * PFDFreq;
 					VCOFreqBox.Value = fVcoFreq;
 
-					MOD2 = (decimal)MOD2Box.Value;
-					FRAC1 = (decimal)FRAC1Box.Value;
-					FRAC2 = (decimal)FRAC2Box.Value;
-					INT = (decimal)INTBox.Value;
+					MOD2 = MOD2Box.Value;
+					FRAC1 = FRAC1Box.Value;
+					FRAC2 = FRAC2Box.Value;
+					INT = INTBox.Value;
 
 					/// 
 					/// Update calculated values of current setup for user
@@ -366,7 +366,7 @@ namespace ADF4355
 
 					ActualVCOoutputBox.Text = actualVCOoutput.ToString("0.#######################");
 
-					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - (decimal)(VCOFreqBox.Value)) * (decimal)(1000000), 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
+					VCOOutputFrequencyErrorBox.Text = Math.Round((actualVCOoutput - VCOFreqBox.Value) * 1000000, 12, MidpointRounding.AwayFromZero).ToString("0.#######################"); //rounded to 12 dp because floating point precision of fFP may not be quite perfect
 
 					NvalueLabel.Text = N.ToString("0.###############");
 					VCOFreqx2Box.Value = 2 * VCOFreqBox.Value;
@@ -858,7 +858,7 @@ namespace ADF4355
 			if (ADCClockAutosetBox.Checked)
 			{
 				//If the check box checked is true
-				if (PFDFreq > 0 && PFDFreq < 200)
+				if (PFDFreq > 0 && PFDFreq < PFDMax)
 				{
 					//and the PFD frequency is non zero and not more than 200Mhz
 					int ADCClkDiv;
@@ -882,7 +882,7 @@ namespace ADF4355
 			}
 			// This uses the same clock formula the autoset inverts, PFD / (4 × value + 2). The
 			// result is shown in kHz because the PFD is in MHz and is multiplied by 1000.
-			ADCClockFrequencyLabel.Text = Math.Round(PFDFreq * 1000 / ((((decimal)ADCClockBox.Value) * 4) + 2), 3, MidpointRounding.AwayFromZero) + " kHz";
+			ADCClockFrequencyLabel.Text = Math.Round(PFDFreq * 1000 / ((ADCClockBox.Value * 4) + 2), 3, MidpointRounding.AwayFromZero) + " kHz";
 
 			if (!ADF4155.Checked)
 			{

@@ -95,7 +95,7 @@ namespace ADF4355
                 // InvalidCastException.
                 BypassPlugin = plugins[0];
                 //Add the user control to the tab page
-                VCOCalibrationBypassTab.Controls.Add((Control)(object)BypassPlugin);
+                VCOCalibrationBypassTab.Controls.Add((Control)BypassPlugin);
                 //Resize the user control to fill the tab page
                 VCOCalibrationBypassTab.Controls[0].Dock = System.Windows.Forms.DockStyle.Fill;
 
