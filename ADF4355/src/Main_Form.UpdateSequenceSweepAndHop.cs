@@ -225,10 +225,10 @@ namespace ADF4355
                 catch
                 {
                     MessageBox.Show("Invalid Stop Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    SweepStopBox.Text = "4400".ToString();
-                    // When a parse fails, start is forced above stop so the ascending loop finds a
-                    // > b and writes nothing. The later parse of the start box can overwrite this
-                    // value, though.
+                    SweepStopBox.Text = "4400";
+                    // When a parse fails, start is forced above stop so the ascending loop finds
+                    // SweepFreq > SweepStop and writes nothing. The later parse of the start box
+                    // can overwrite this value, though.
                     SweepStart = SweepStop + 1;
                 }
 
@@ -247,7 +247,7 @@ namespace ADF4355
                 catch
                 {
                     MessageBox.Show("Invalid Start Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    SweepStartBox.Text = "35".ToString();
+                    SweepStartBox.Text = "35";
                     SweepStart = SweepStop + 1;
                 }
 
@@ -266,7 +266,7 @@ namespace ADF4355
                 catch
                 {
                     MessageBox.Show("Invalid Spacing input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    SweepSpacingBox.Text = "1".ToString();
+                    SweepSpacingBox.Text = "1";
                     SweepStart = SweepStop + 1;
                 }
 
@@ -278,7 +278,7 @@ namespace ADF4355
                 catch
                 {
                     MessageBox.Show("Invalid Delay input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    SweepDelayBox.Text = "500".ToString();
+                    SweepDelayBox.Text = "500";
                     SweepStart = SweepStop + 1;
                 }
 
@@ -337,19 +337,15 @@ namespace ADF4355
                     }
                 }
 
-                double a = SweepStart;
-                double b = SweepStop;
-                double st = SweepStart;
-                double width = SweepSpacing;
 
                 // The direction is chosen from the text boxes, not from the clamped doubles. This
                 // throws if a box still holds non-numeric text, and a start equal to stop takes
                 // the descending branch.
                 if (Convert.ToDecimal(SweepStartBox.Text) < Convert.ToDecimal(SweepStopBox.Text))
                 {
-                    while (a <= b & SweepActive)
+                    while (SweepFreq <= SweepStop & SweepActive)
                     {
-                        VCOFreqBox.Value = (decimal)a; //Set the VCO frequency.
+                        VCOFreqBox.Value = (decimal)SweepFreq; //Set the VCO frequency.
 
                         BuildRegisters();
 
@@ -362,7 +358,7 @@ namespace ADF4355
                             // In custom-sequence mode a full write is done only at the first
                             // point. Each later point gets only the shorter R10/R4/R2/R1/R0 update
                             // sequence.
-                            if (a == st)
+                            if (SweepFreq == SweepStart)
                             {
                                 WriteAllButton_Click(null, null);
                             }
@@ -384,14 +380,14 @@ namespace ADF4355
                             WriteR0Button_Click(null, null);
                         }
 
-                        SweepCurrent.Text = a.ToString("0.000");
-                        a = a + width;
+                        SweepCurrent.Text = SweepFreq.ToString("0.000");
+                        SweepFreq = SweepFreq + SweepSpacing;
                         
                         // Progress is the fraction of the range covered after stepping. Example:
-                        // start 100, stop 200, step 10, first point gives a=110 and 10%. It is
+                        // start 100, stop 200, step 10, first point gives SweepFreq=110 and 10%. It is
                         // capped at 100 because the last step can pass the stop frequency. A
                         // sweep from a frequency to itself is complete after its one point.
-                        Progress = b == st ? 100 : (int)((a - st) / (b - st) * 100);
+                        Progress = SweepStop == SweepStart ? 100 : (int)((SweepFreq - SweepStart) / (SweepStop - SweepStart) * 100);
                         Progress = Progress > 100 ? 100 : Progress;
                         SweepProgress.Value = Progress; //Advance the progress bar.
                         SweepPercentage.Text = Progress.ToString() + "%"; //Tell the user the progress as an integer percentage.
@@ -399,7 +395,7 @@ namespace ADF4355
                         // Estimated seconds left = remaining steps × (delay + about 15 ms overhead
                         // per point) / 1000, rounded up by 1. Example: 50 steps at 500 ms gives 25
                         // + 1 = 26 s.
-                        SweepTimeRemainingSec = (int)(((b - a) / width) * (SweepDelay + 15) / 1000.0) + 1;
+                        SweepTimeRemainingSec = (int)(((SweepStop - SweepFreq) / SweepSpacing) * (SweepDelay + 15) / 1000.0) + 1;
 
                         // Carries whole minutes out of seconds, then whole hours out of minutes.
                         // All three counters are reset after display so the next point starts from
@@ -435,10 +431,10 @@ namespace ADF4355
 
                             if (RSButtonBox.Checked)
                             {
-                                // The variable a has already been stepped, so subtracting width
+                                // SweepFreq has already been stepped, so subtracting SweepSpacing
                                 // gives back the frequency just programmed. CarrierOffsetBox
                                 // shifts the analyzer centre away from the VCO setting.
-                                vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + a - width).ToString(CultureInfo.InvariantCulture) + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + SweepFreq - SweepSpacing).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV 10 dbm");
                                 vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");
@@ -455,7 +451,7 @@ namespace ADF4355
                             }
                             else
                             {
-                                vsession.WriteString(":SENS:SP1:FREQ:CENT " + (((double)CarrierOffsetBox.Value + a - width) * 1000000).ToString(CultureInfo.InvariantCulture));
+                                vsession.WriteString(":SENS:SP1:FREQ:CENT " + (((double)CarrierOffsetBox.Value + SweepFreq - SweepSpacing) * 1000000).ToString(CultureInfo.InvariantCulture));
                                 vsession.WriteString("SENS:SP1:FREQ:SPAN 1000000");
                                 vsession.WriteString("DISP:SP1:TRAC1:Y:SCAL:RLEV 10");
                                 vsession.WriteString(":SENS:SP1:BAND:RES 25000");
@@ -564,16 +560,17 @@ namespace ADF4355
                         {
                             // Undoes the step so the same frequency repeats every iteration. The
                             // loop then ends only when SweepActive is cleared.
-                            a -= width; //Creates a sweep spacing of 0.
+                            SweepFreq -= SweepSpacing; //Creates a sweep spacing of 0.
                         }
                     }
                 }
                 else //Sweep from upper to lower frequency.
                 {
-                    // Descending sweep; the end test is a >= b, with b as the lower frequency.
-                    while (a >= b & SweepActive)
+                    // Descending sweep; the end test is SweepFreq >= SweepStop, with SweepStop as the
+                    // lower frequency.
+                    while (SweepFreq >= SweepStop & SweepActive)
                     {
-                        VCOFreqBox.Value = (decimal)a; //Set the VCO frequency.
+                        VCOFreqBox.Value = (decimal)SweepFreq; //Set the VCO frequency.
 
                         BuildRegisters();
 
@@ -583,7 +580,7 @@ namespace ADF4355
                         }
                         else
                         {
-                            if (a == st)
+                            if (SweepFreq == SweepStart)
                             {
                                 WriteAllButton_Click(null, null);
                             }
@@ -605,17 +602,17 @@ namespace ADF4355
                             WriteR0Button_Click(null, null);
                         }
 
-                        SweepCurrent.Text = a.ToString("0.000");
-                        a = a - width;
+                        SweepCurrent.Text = SweepFreq.ToString("0.000");
+                        SweepFreq = SweepFreq - SweepSpacing;
 
-                        Progress = b == st ? 100 : (int)((a - st) / (b - st) * 100);
+                        Progress = SweepStop == SweepStart ? 100 : (int)((SweepFreq - SweepStart) / (SweepStop - SweepStart) * 100);
                         Progress = Progress > 100 ? 100 : Progress;
                         SweepProgress.Value = Progress; //Advance the progress bar.
                         SweepPercentage.Text = Progress.ToString() + "%"; //Tell the user the progress as an integer percentage.
                         
-                        // Remaining steps are (a − b) / width here because a is decreasing toward
-                        // b.
-                        SweepTimeRemainingSec = (int)(((a - b) / width) * (SweepDelay + 15) / 1000.0) + 1;
+                        // Remaining steps are (SweepFreq − SweepStop) / SweepSpacing here because
+                        // SweepFreq is decreasing toward SweepStop.
+                        SweepTimeRemainingSec = (int)(((SweepFreq - SweepStop) / SweepSpacing) * (SweepDelay + 15) / 1000.0) + 1;
 
                         for (; SweepTimeRemainingSec > 59; SweepTimeRemainingSec = SweepTimeRemainingSec - 60)
                         {
@@ -646,10 +643,10 @@ namespace ADF4355
                             double SAPeakB = 0;
                             double SAPeakC = 0;
 
-                            // The centre adds width back because a has already been decreased.
+                            // The centre adds SweepSpacing back because SweepFreq has already been decreased.
                             if (RSButtonBox.Checked)
                             {
-                                vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + a + width).ToString(CultureInfo.InvariantCulture) + " MHz");
+                                vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + SweepFreq + SweepSpacing).ToString(CultureInfo.InvariantCulture) + " MHz");
                                 vsession.WriteString(":FREQ:SPAN 1MHz");
                                 vsession.WriteString("DISP:WIND:TRAC:Y:RLEV 10 dbm");
                                 vsession.WriteString(":INIT:CONT OFF;:INIT:IMM;");
@@ -663,7 +660,7 @@ namespace ADF4355
                             }
                             else
                             {
-                                vsession.WriteString(":SENS:SP1:FREQ:CENT " + (((double)CarrierOffsetBox.Value + a + width) * 1000000).ToString(CultureInfo.InvariantCulture));
+                                vsession.WriteString(":SENS:SP1:FREQ:CENT " + (((double)CarrierOffsetBox.Value + SweepFreq + SweepSpacing) * 1000000).ToString(CultureInfo.InvariantCulture));
                                 vsession.WriteString("SENS:SP1:FREQ:SPAN 1000000");
                                 vsession.WriteString("DISP:SP1:TRAC1:Y:SCAL:RLEV 10");
                                 vsession.WriteString(":SENS:SP1:BAND:RES 25000");
@@ -760,13 +757,13 @@ namespace ADF4355
 
                         if (SweepDontAddSpacingBox.Checked)
                         {
-                            a += width; //Creates a sweep spacing of 0.
+                            SweepFreq += SweepSpacing; //Creates a sweep spacing of 0.
                         }
                     }
                 }
 
                 Progress = 0;
-                a = 0;
+                SweepFreq = 0;
             } while ((RepeatSweepBox.Checked) && SweepStopButton.Enabled); //Repeat the sweep, if desired, until someone presses "Stop Sweep".
             // Resets the sweep controls after a normal end. It also sets SweepActive to false.
             SweepStopButton.PerformClick();
@@ -819,7 +816,7 @@ namespace ADF4355
             catch
             {
                 MessageBox.Show("Invalid Start Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                HopFABox.Text = "1000".ToString();
+                HopFABox.Text = "1000";
                 HopLow = 1000;
             }
             //Make sure the start frequency is above the minimum.
@@ -837,7 +834,7 @@ namespace ADF4355
             catch
             {
                 MessageBox.Show("Invalid Stop Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                HopFBBox.Text = "2000".ToString();
+                HopFBBox.Text = "2000";
                 HopHigh = 2000;
             }
 
@@ -856,7 +853,7 @@ namespace ADF4355
             catch
             {
                 MessageBox.Show("Invalid Delay input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                HopDelayBox.Text = "500".ToString();
+                HopDelayBox.Text = "500";
                 HopDelay = 500;
             }
 
@@ -918,7 +915,7 @@ namespace ADF4355
             }
             catch (Exception e)
             {
-                if (e is SdpApiErrEx && (int)(e as SdpApiErrEx).number == 100023)
+                if (e is SdpApiErrEx && (e as SdpApiErrEx).number == 100023)
                 {
                     // The message text after the first 17 characters is compared. A shorter
                     // message would make Substring throw here.
@@ -936,7 +933,7 @@ namespace ADF4355
             }
             catch (Exception e)
             {
-                if (e is SdpApiErrEx && (int)(e as SdpApiErrEx).number == 100023)
+                if (e is SdpApiErrEx && (e as SdpApiErrEx).number == 100023)
                 {
                     if (!messageShownToUser && e.Message.Substring(17) != "SDPS: Quiet mode not supported") throw e;
                 }
