@@ -75,10 +75,9 @@ namespace ADF4355
                     // seventh part, which gets joined back. Values with more than one '.' or with
                     // spaces are not rebuilt this way.
                     string[] data = contents[i].Split(delimiters);
-                    Control ControlToSet = new Control();
                     // This is null when no control has that name. The cast in the try then throws,
                     // and the catch logs it, so loading carries on with the next line.
-                    ControlToSet = GetControlByName(data[2], ctrl);
+                    Control ControlToSet = GetControlByName(data[2], ctrl);
 
                     if (data.Length == 7)
                     {
@@ -112,8 +111,6 @@ namespace ADF4355
                     {
                         log("Control " + data[2] + " not found. Probably removed. Continuing...");
                     }
-
-                    ControlToSet = null;
                 }
             }
         }
@@ -133,11 +130,10 @@ namespace ADF4355
                 }
                 else if (C.Controls.Count > 0)
                 {
-                    Control tmp = new Control();
-                    tmp = GetControlByName(Name, C);
-                    if (tmp != null)
+                    Control found = GetControlByName(Name, C);
+                    if (found != null)
                     {
-                        return tmp;
+                        return found;
                     }
                 }
             }
@@ -434,8 +430,7 @@ namespace ADF4355
                 if (session != null)
                 {
 
-                    byte[] addr = new byte[2];
-                    addr = calculateI2CAddress(0);
+                    byte[] addr = calculateI2CAddress(0);
 
                     //extract out the bytes from REFin freq. (MHz, converted to Hz and written as 4 bytes)
                     double conversion_double = (double)Math.Round(ActualREFinWriteBox.Value, 6, MidpointRounding.AwayFromZero);
@@ -490,9 +485,8 @@ namespace ADF4355
 
         private void ReadOffsetButton_Click(object sender, EventArgs e)
         {
-            byte[] bytesRead = new byte[4];
-            byte[] addr = new byte[2];
-            addr = calculateI2CAddress(0);
+            byte[] bytesRead;
+            byte[] addr = calculateI2CAddress(0);
             // Rebuilds the 16-bit address from the big-endian pair. Example: {0x08, 0x00} ->
             // 0x0800.
             ushort addr2 = (ushort)((addr[0]) * Math.Pow(2, 8) + (addr[1]));
@@ -690,9 +684,9 @@ namespace ADF4355
             {
                 PhaseSweepActive = true;
                 ADF4355_2_PhaseSweepButton.Text = "Stop";
-                // 16777216 is 2^24, so the sweep covers every 24-bit phase value. R3 is written
-                // before R0 each step.
-                while (PhaseValueBox.Value < 16777216)
+                // MOD1 is 2^24, so the sweep covers every 24-bit phase value. R3 is written before
+                // R0 each step.
+                while (PhaseValueBox.Value < MOD1)
                 {
                     if (PhaseSweepActive == false)
                     {

@@ -631,21 +631,21 @@ namespace ADF4355
 
 		private void ChooseInputButton_Click(object sender, System.EventArgs e)
 		{
-			OpenFileDialog f = new OpenFileDialog();
-			f.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
-			f.ShowDialog();
+			OpenFileDialog fileDialog = new OpenFileDialog();
+			fileDialog.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+			fileDialog.ShowDialog();
 			// Load address and values to write
 			string s;
 			// A cancelled dialog leaves FileName empty, so the box keeps its previous text. The
 			// button state below follows the box, not whether a file was picked.
-			if (f.FileName != "")
+			if (fileDialog.FileName != "")
 			{
-				StreamReader x = new StreamReader(f.FileName);
-				s = x.ReadToEnd();
-				x.Close();
+				StreamReader reader = new StreamReader(fileDialog.FileName);
+				s = reader.ReadToEnd();
+				reader.Close();
 				ValuesToWriteBox.Text = s;
 			}
-			f.Dispose();
+			fileDialog.Dispose();
 			if (ValuesToWriteBox.Text == "")
 			{
 				CustomInitWriteButton.Enabled = false;
