@@ -1109,7 +1109,7 @@ namespace ADF4355
             this.InitializeDeviceAndFrequencyLayout();
             this.InitializeRegisterSettingsLayout();
             this.InitializeSweepAndOtherFunctionsLayout();
-            this.InitializeTestmodesAndRegisterWordsLayout();
+            this.InitializeReadbackAndRegisterWordsLayout();
             this.InitializeGPIOPanelsAndFormLayout();
         }
 

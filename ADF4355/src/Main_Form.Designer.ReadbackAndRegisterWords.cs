@@ -5,7 +5,7 @@ namespace ADF4355
 {
     public partial class Main_Form : Form, IHost
     {
-        private void InitializeTestmodesAndRegisterWordsLayout()
+        private void InitializeReadbackAndRegisterWordsLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             // 
