@@ -384,9 +384,9 @@ namespace ADF4355
                         SweepFreq = SweepFreq + SweepSpacing;
                         
                         // Progress is the fraction of the range covered after stepping. Example:
-                        // start 100, stop 200, step 10, first point gives SweepFreq=110 and 10%. It is
-                        // capped at 100 because the last step can pass the stop frequency. A
-                        // sweep from a frequency to itself is complete after its one point.
+                        // start 100, stop 200, step 10, first point gives SweepFreq=110 and 10%.
+                        // It is capped at 100 because the last step can pass the stop frequency.
+                        // A sweep from a frequency to itself is complete after its one point.
                         Progress = SweepStop == SweepStart ? 100 : (int)((SweepFreq - SweepStart) / (SweepStop - SweepStart) * 100);
                         Progress = Progress > 100 ? 100 : Progress;
                         SweepProgress.Value = Progress; //Advance the progress bar.
@@ -566,8 +566,8 @@ namespace ADF4355
                 }
                 else //Sweep from upper to lower frequency.
                 {
-                    // Descending sweep; the end test is SweepFreq >= SweepStop, with SweepStop as the
-                    // lower frequency.
+                    // Descending sweep; the end test is SweepFreq >= SweepStop, with SweepStop as
+                    // the lower frequency.
                     while (SweepFreq >= SweepStop & SweepActive)
                     {
                         VCOFreqBox.Value = (decimal)SweepFreq; //Set the VCO frequency.
@@ -643,7 +643,8 @@ namespace ADF4355
                             double SAPeakB = 0;
                             double SAPeakC = 0;
 
-                            // The centre adds SweepSpacing back because SweepFreq has already been decreased.
+                            // The centre adds SweepSpacing back because SweepFreq has already been
+                            // decreased.
                             if (RSButtonBox.Checked)
                             {
                                 vsession.WriteString(":FREQ:CENT " + ((double)CarrierOffsetBox.Value + SweepFreq + SweepSpacing).ToString(CultureInfo.InvariantCulture) + " MHz");

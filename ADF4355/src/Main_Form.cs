@@ -71,7 +71,8 @@ namespace ADF4355
         {
             InitializeComponent();
             InitializeMenus();
-            // Removed right after InitializeComponent; Main_Form_Load adds it back when it finds a plug-in.
+            // Removed right after InitializeComponent; Main_Form_Load adds it back when it
+            // finds a plug-in.
             TabControl.Controls.Remove(VCOCalibrationBypassTab);
 
             TabControl.TabPages.Remove(AD7091R); //adc
